@@ -1,0 +1,10 @@
+namespace DALSATRO.V3.File
+{
+    public enum SyncItemType
+    {
+        File, 
+        Folder, 
+        Exec
+
+    }
+}

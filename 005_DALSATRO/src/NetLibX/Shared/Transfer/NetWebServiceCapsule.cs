@@ -1,0 +1,66 @@
+using System.IO;
+using System.Runtime.Serialization.Json;
+using System.Text;
+using NetLibX.Shared.Extensions;
+using System;
+
+namespace NetLibX.Shared.Transfer
+{
+    public static class NetWebServiceCapsule
+    {
+        public static byte[] EnCapsule(object obj)
+        {
+            if (obj == null)
+                return null;
+
+            Type t = obj.GetType();
+            var aj = new DataContractJsonSerializer(t);
+
+            using (var capsuleStream = new MemoryStream())
+            {
+                using(var writer = new BinaryWriter(capsuleStream))
+                {
+                    var simpleTypeIdentifier = Encoding.UTF8.GetBytes(obj.GetType().GetSimpleTypeIdentifier());
+
+                    writer.Write((ushort)1);
+                    writer.Write((ushort)simpleTypeIdentifier.Length);
+                    writer.Write(simpleTypeIdentifier);
+                    
+                    // Damit "stream.Position" (bzw "Length") auf Len(Type-String) + 4 gesetzt wird:
+                    writer.Flush();
+                    aj.WriteObject(capsuleStream, obj);
+                    return capsuleStream.ToArray();
+                }
+            }
+        }
+
+        public static object DeCapsule(byte[] capsule)
+        {
+            if (capsule == null)
+                return null;
+
+            try
+            {
+                using (var capsuleStream = new MemoryStream(capsule))
+                {
+                    using(var reader = new BinaryReader(capsuleStream))
+                    {
+                        var number = reader.ReadUInt16();
+                        var length = reader.ReadUInt16();
+                        var simpleTypeIdenfierBytes = reader.ReadBytes(length);
+
+                        string simpleTypeIdentifier = Encoding.UTF8.GetString(simpleTypeIdenfierBytes, 0, length);
+                        Type t = Type.GetType(simpleTypeIdentifier);
+                        var aj = new DataContractJsonSerializer(t);
+                        object tr = aj.ReadObject(capsuleStream);
+                        return tr;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+    }
+}
