@@ -6,14 +6,20 @@ namespace DalriLio.WsBasis {
     using System.Xml.Serialization;
     using System.Data;
     using System.CodeDom.Compiler;
+    using UserInformation = DALSATRO.V2.User.UserInformation;
+    using ClientFeatures = MellaZa.Login.Enums.ClientFeaturesEnum;
 
     [WebServiceBindingAttribute(Name="basisSoap", Namespace="http://tempuri.org/tpm_ws/basis")]
     [XmlIncludeAttribute(typeof(object[]))]
     [XmlIncludeAttribute(typeof(UserOnlineInformation[]))]
-    [GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
     public partial class basis : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        [SoapDocumentMethodAttribute("http://tempuri.org/tpm_ws/basis/GetRechte", RequestNamespace="http://tempuri.org/tpm_ws/basis", ResponseNamespace="http://tempuri.org/tpm_ws/basis", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public object[] GetRechte(string SessionID) {
+            object[] results = this.Invoke("GetRechte", new object[] {
+                        SessionID});
+            return ((object[])(results[0]));
+        }
         
         public void GetRechteAsync(string SessionID) {
             this.GetRechteAsync(SessionID, null);
@@ -586,6 +592,21 @@ namespace DalriLio.WsBasis {
         
         public void GetBaumstrukturAsync(string SessionID) {
             this.GetBaumstrukturAsync(SessionID, null);
+        }
+        
+        public void GetBaumstrukturAsync(string SessionID, object userState) {
+            if ((this.GetBaumstrukturOperationCompleted == null)) {
+                this.GetBaumstrukturOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBaumstrukturOperationCompleted);
+            }
+            this.InvokeAsync("GetBaumstruktur", new object[] {
+                        SessionID}, this.GetBaumstrukturOperationCompleted, userState);
+        }
+        
+        private void OnGetBaumstrukturOperationCompleted(object arg) {
+            if ((this.GetBaumstrukturCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetBaumstrukturCompleted(this, new GetBaumstrukturCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

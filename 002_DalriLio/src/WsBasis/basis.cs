@@ -670,6 +670,26 @@ namespace DalriLio.WsBasis {
                         Login,
                         Passwort}, this.CheckDatenraumLoginOperationCompleted, userState);
         }
+        
+        private void OnCheckDatenraumLoginOperationCompleted(object arg) {
+            if ((this.CheckDatenraumLoginCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CheckDatenraumLoginCompleted(this, new CheckDatenraumLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

@@ -1,0 +1,6 @@
+namespace DalriLio.WsBasis
+{
+    public class UserOnlineInformation
+    {
+    }
+}
