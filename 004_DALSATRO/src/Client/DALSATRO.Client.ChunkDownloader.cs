@@ -168,16 +168,16 @@ public class ChunkDownloader
 
         switch (compressionMethod)
         {
-            case FileChunkCompressionMethod.Uncompressed:
+            case FileChunkCompressionMethod.None:
                 tempStream.Seek(0, SeekOrigin.Begin);
                 tempStream.CopyTo(destinationStream);
                 break;
 
-            case FileChunkCompressionMethod.Gz:
+            case FileChunkCompressionMethod.LZ4:
             case FileChunkCompressionMethod.Deflate:
                 throw new NotImplementedException("compressionMethod");
 
-            case FileChunkCompressionMethod.Lzma:
+            case FileChunkCompressionMethod.LZMA:
                 try
                 {
                     // Reads the buffered archive and writes only its first entry to the

@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using eL_libCommon;
-using DALSATRO.Data;
-using DALSATRO.Helper;
 
 #region Jena Code
 namespace JALNOTOR.Taltalix

@@ -11,12 +11,8 @@ namespace NetLibX.Shared.Transfer
         Ok = 1,
         [EnumMember]
         InvalidSession = 2,
-        /// <summary>
-        /// InternalError and InvalidSession share the value 2, so the two cannot be told apart once
-        /// serialized.
-        /// </summary>
         [EnumMember]
-        InternalError = 2, //Fehler beim Auftrag
+        InternalError = 3, //Fehler beim Auftrag
 
     }
 }

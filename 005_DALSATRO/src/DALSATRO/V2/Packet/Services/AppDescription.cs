@@ -1,0 +1,6 @@
+namespace DALSATRO.V2.Packet.Services
+{
+    public class AppDescription
+    {
+    }
+}
