@@ -9,7 +9,6 @@ namespace DalriLio.WsBasis {
     using UserInformation = DALSATRO.V2.User.UserInformation;
     using ClientFeatures = MellaZa.Login.Enums.ClientFeaturesEnum;
 
-    [WebServiceBindingAttribute(Name="basisSoap", Namespace="http://tempuri.org/tpm_ws/basis")]
     [XmlIncludeAttribute(typeof(object[]))]
     [XmlIncludeAttribute(typeof(UserOnlineInformation[]))]
     public partial class basis : System.Web.Services.Protocols.SoapHttpClientProtocol {
