@@ -2,6 +2,7 @@
 // of {baseUri}/json/reply/{request type} with the request's public properties in the query string,
 // the JSON answer read with DataContractJsonSerializer. A failed request throws WebException.
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Runtime.Serialization.Json;
@@ -23,7 +24,7 @@ namespace ServiceStack.ServiceClient.Web
         public TResponse Get<TResponse>(IReturn<TResponse> request)
         {
             var query = string.Join("&", request.GetType().GetProperties()
-                .Select(p => p.Name + "=" + Uri.EscapeDataString(Convert.ToString(p.GetValue(request)) ?? "")));
+                .Select(p => p.Name + "=" + Uri.EscapeDataString(Convert.ToString(p.GetValue(request), CultureInfo.InvariantCulture) ?? "")));
             var http = (HttpWebRequest)WebRequest.Create(
                 _BaseUri + "/json/reply/" + request.GetType().Name + "?" + query);
             http.Accept = "application/json";
