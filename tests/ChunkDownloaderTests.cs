@@ -25,9 +25,9 @@ namespace BackEnd.Tests
 
         public Guid SessionID { get; } = Guid.NewGuid();
 
-        public void LogString(string message, LogLevel level) => _Log.Add(message);
+        void ILogger.LogString(string message, LogLevel level) => _Log.Add(message);
 
-        public void LogException(Exception ex) => _Log.Add(ex.Message);
+        void ILogger.LogException(Exception ex) => _Log.Add(ex.Message);
 
         [Fact]
         public void FileOfSeveralChunksArrivesWhole()

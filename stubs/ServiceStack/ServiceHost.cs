@@ -13,9 +13,6 @@ namespace ServiceStack.ServiceHost
     {
         public RouteAttribute(string path)
         {
-            Path = path;
         }
-
-        public string Path { get; }
     }
 }
