@@ -66,13 +66,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void WrongHashOrSilentServerFails()
+        public void WrongHashBrokenArchiveOrSilentServerFails()
         {
-            WriteFile("small.bin", 1000);
+            var content = WriteFile("small.bin", 1000);
             var info = new FileDownloadInfo(1, Guid.NewGuid(), "small.bin", new byte[20], ProcessorArchitecture.MSIL);
 
             Assert.False(new ChunkDownloader(this, info, TimeSpan.FromSeconds(30)) { Logger = this }.TryDownload(new MemoryStream()));
             Assert.Contains("Failed to decode small.bin", _Log);
+
+            File.WriteAllBytes(Path.Combine(_StandIn.DataFolder, "small.bin.7z"), new byte[100]);
+            var rightHash = new FileDownloadInfo(1, Guid.NewGuid(), "small.bin", Sha1(content), ProcessorArchitecture.MSIL);
+            Assert.False(new ChunkDownloader(this, rightHash, TimeSpan.FromSeconds(30)).TryDownload(new MemoryStream()));
 
             ServiceUri = _StandIn.DeadAddress;
             Assert.False(new ChunkDownloader(this, info, TimeSpan.FromSeconds(5)) { Logger = this }.TryDownload(new MemoryStream()));

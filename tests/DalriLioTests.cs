@@ -42,6 +42,10 @@ namespace BackEnd.Tests
             WebServices.Location = _StandIn.Server.Address;
 
             Assert.Equal(4, WebServices.Version);
+
+            File.WriteAllText(versionFile, "none");
+            WebServices.Location = _StandIn.Server.Address;
+            Assert.Equal(0, WebServices.Version);
         }
 
         [Fact]
@@ -56,6 +60,8 @@ namespace BackEnd.Tests
 
             var dead = _StandIn.DeadAddress + "/";
             Assert.False(Basis.TryGetMasterWSServer(ref dead, out _));
+            string none = null;
+            Assert.False(Basis.TryGetMasterWSServer(ref none, out _));
             Assert.Contains(Basis.CreateNew_Master(urls).Url, new[] { live + "/basis.asmx", _StandIn.DeadAddress + "//basis.asmx" });
         }
 
