@@ -29,6 +29,7 @@ namespace StandIn
         private readonly HttpListener _Listener = new HttpListener();
         private readonly string _DataFolder;
         private readonly Dictionary<string, XmlSerializer[]> _Serializers = new Dictionary<string, XmlSerializer[]>();
+        private readonly BasisService _Service;
 
         public StandInServer(int port, string dataFolder, string masterList)
         {
@@ -36,13 +37,11 @@ namespace StandIn
             _DataFolder = dataFolder;
             var data = new DataSet();
             data.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "basis.xml"), XmlReadMode.ReadSchema);
-            Service = new BasisService(data, masterList.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
+            _Service = new BasisService(data, masterList.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
             _Listener.Prefixes.Add(Address + "/");
         }
 
         public string Address { get; }
-
-        public BasisService Service { get; }
 
         public void Start()
         {
@@ -110,9 +109,9 @@ namespace StandIn
             }
 
             object result;
-            lock (Service)
+            lock (_Service)
             {
-                result = method.Invoke(Service, arguments);
+                result = method.Invoke(_Service, arguments);
             }
 
             context.Response.ContentType = "text/xml; charset=utf-8";
