@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
+using DALSATRO.V2.FileChunk;
 using DALSATRO.V2.Login.Services;
 using eL_libCommon.Crypto;
 using JALNOTOR.Taltalix;
@@ -34,6 +36,20 @@ namespace BackEnd.Tests
             Assert.Null(NetWebServiceCapsule.DeCapsule(null));
             var capsule = NetWebServiceCapsule.EnCapsule(new NetTransferRequest { Tunneled = true });
             Assert.Null(NetWebServiceCapsule.DeCapsule(capsule.Take(capsule.Length - 3).ToArray()));
+        }
+
+        [DataContract]
+        public class ForeignContract
+        {
+            [DataMember]
+            public int Value;
+        }
+
+        [Fact]
+        public void CapsuleReadsOnlyTheLibrarysOwnDataContracts()
+        {
+            Assert.Null(NetWebServiceCapsule.DeCapsule(NetWebServiceCapsule.EnCapsule(new ForeignContract { Value = 1 })));
+            Assert.Null(NetWebServiceCapsule.DeCapsule(NetWebServiceCapsule.EnCapsule(new FileChunkSpec { Offset = 5 })));
         }
 
         [Fact]

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using NetLibX.Shared.Extensions;
@@ -50,7 +52,12 @@ namespace NetLibX.Shared.Transfer
                         var simpleTypeIdenfierBytes = reader.ReadBytes(length);
 
                         string simpleTypeIdentifier = Encoding.UTF8.GetString(simpleTypeIdenfierBytes, 0, length);
-                        Type t = Type.GetType(simpleTypeIdentifier);
+                        // Only this library's own data contracts are read; a capsule that names any
+                        // other type gives null, and no other assembly is loaded for it.
+                        Assembly own = typeof(NetWebServiceCapsule).Assembly;
+                        Type t = Type.GetType(simpleTypeIdentifier, name => name.Name == own.GetName().Name ? own : null, null);
+                        if (t == null || t.Assembly != own || !t.IsDefined(typeof(DataContractAttribute), false))
+                            return null;
                         var aj = new DataContractJsonSerializer(t);
                         object tr = aj.ReadObject(capsuleStream);
                         return tr;
