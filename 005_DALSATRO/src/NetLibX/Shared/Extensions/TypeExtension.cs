@@ -16,7 +16,7 @@ namespace NetLibX.Shared.Extensions
     public static class TypeExtension
     {
         private static readonly Regex _assemRegex = new Regex(@"(?<assembly>^.*?),.*");
-        private static readonly Regex _typeRegex = new Regex(@"(?<type>.*?),(?<assembly>.*?),.*(?<end>]])");
+        private static readonly Regex _typeRegex = new Regex(@", Version=[^\]]*");
 
         public static string GetSimpleTypeIdentifier(this Type type)
         {
@@ -33,12 +33,8 @@ namespace NetLibX.Shared.Extensions
                 ag = m.Groups["assembly"].Value;
             }
 
-            // strip type extra properties
-            m = _typeRegex.Match(ti);
-            if (m.Success)
-            {
-                ti = string.Format("{0},{1}{2}", m.Groups["type"].Value, m.Groups["assembly"].Value, m.Groups["end"].Value);
-            }
+            // strip type extra properties of every type argument
+            ti = _typeRegex.Replace(ti, string.Empty);
 
             return string.Format("{0}, {1}", ti, ag);
         }
