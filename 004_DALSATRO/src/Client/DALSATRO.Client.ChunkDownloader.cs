@@ -46,6 +46,8 @@ public class ChunkDownloader
 
     private const int _MAX_ATTEMPTS = 3;
 
+    private bool _Cancelled;
+
     public static int InitialChunkSize
     {
         get
@@ -73,7 +75,7 @@ public class ChunkDownloader
     /// <summary>
     /// Buffers the whole compressed file in memory, then decodes it into destinationStream, which
     /// must be seekable because it is rewound and hashed. Returns false after three failed tries of
-    /// any chunk or a failed decode or hash check.
+    /// any chunk, a failed decode or hash check, or when a ChunkLoaded subscriber sets Cancel.
     /// </summary>
     public bool TryDownload(Stream destinationStream)
     {
@@ -113,7 +115,9 @@ public class ChunkDownloader
                 if (currentChunkSize > _MIN_CHUNK_SIZE) currentChunkSize -= _MIN_CHUNK_SIZE;
                 attempt++;
             }
-            while (attempt <= _MAX_ATTEMPTS);
+            while (attempt <= _MAX_ATTEMPTS && !_Cancelled);
+
+            if (_Cancelled) return false;
 
             // Only reached when all three attempts failed; a break leaves attempt at most 3.
             if (attempt > _MAX_ATTEMPTS)
@@ -227,8 +231,17 @@ public class ChunkDownloader
                 : 1.0f;
             DownloadInfo.DownloadedBytes = offset;
 
-            // The CancelEventArgs is never read back, so setting Cancel has no effect.
-            OnChunkLoaded(this, new CancelEventArgs());
+            // A subscriber that sets Cancel ends the download before this chunk is requested.
+            var chunkLoadedArgs = new CancelEventArgs();
+            OnChunkLoaded(this, chunkLoadedArgs);
+            _Cancelled = chunkLoadedArgs.Cancel;
+            if (_Cancelled)
+            {
+                response = null;
+                compressedData = null;
+                compressedHash = null;
+                return false;
+            }
 
             var request = new FileChunkDownloadRequestV3()
                 {
