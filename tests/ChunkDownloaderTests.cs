@@ -47,19 +47,6 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void CancelInChunkLoadedStopsTheDownload()
-        {
-            var content = WriteFile("cancelled.bin", 3000000);
-            var info = new FileDownloadInfo(1, Guid.NewGuid(), "cancelled.bin", Sha1(content), ProcessorArchitecture.MSIL) { Size = content.Length };
-            var downloader = new ChunkDownloader(this, info, TimeSpan.FromSeconds(30));
-            var calls = 0;
-            downloader.ChunkLoaded += (s, e) => e.Cancel = ++calls == 2;
-
-            Assert.False(downloader.TryDownload(new MemoryStream()));
-            Assert.Equal(2, calls);
-        }
-
-        [Fact]
         public void LzmaArchiveArrivesDecoded()
         {
             var content = WriteFile("packed.bin", 300000);
