@@ -48,10 +48,10 @@ namespace DalriLio
 				return false;
 			}
 
-			string[] cpuOrderList = null;
+			string[] masterWebservices = null;
 
-			// 使用 MasterWSURLs 的集合特性，來逐一處理
-			// 如果能成功取得 所有 cpuOrderList，就可以回傳「MasterWSURLs 內放目前的 Webservice」
+			// Tries the entries of MasterWSURLs in random order; the first that answers with its master web
+			// services has MasterWSURLs replaced by that list.
 			Random rnd = new Random();
 			int i = 0;
 			ArrayList lsMasterWSURLs = new ArrayList(MasterWSURLs.Split(' '));
@@ -69,7 +69,7 @@ namespace DalriLio
 					using (WsBasis.basis wsBasis = CreateNew())
 					{
                         wsBasis.Url = strWSURL;
-						cpuOrderList = wsBasis.GetMasterWebservices();
+						masterWebservices = wsBasis.GetMasterWebservices();
 					}
 				}
 				catch (WebException wexp)
@@ -88,7 +88,7 @@ namespace DalriLio
 							using (WsBasis.basis wsBasis = CreateNew())
 							{
 								wsBasis.Url = strWSURL;
-								cpuOrderList = wsBasis.GetMasterWebservices();
+								masterWebservices = wsBasis.GetMasterWebservices();
 							}
 						}
 						catch
@@ -100,11 +100,11 @@ namespace DalriLio
 				{
 				}
 
-				// A failed server leaves cpuOrderList null, so the loop moves on to another random
+				// A failed server leaves masterWebservices null, so the loop moves on to another random
 				// entry; returns false once every entry has failed.
-				if (cpuOrderList != null)
+				if (masterWebservices != null)
 				{
-					MasterWSURLs = string.Join(" ", cpuOrderList);
+					MasterWSURLs = string.Join(" ", masterWebservices);
 					return true;
 				}
 			}
