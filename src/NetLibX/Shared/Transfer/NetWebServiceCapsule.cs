@@ -16,13 +16,13 @@ namespace NetLibX.Shared.Transfer
                 return null;
 
             Type t = obj.GetType();
-            var aj = new DataContractJsonSerializer(t);
+            var serializer = new DataContractJsonSerializer(t);
 
             using (var capsuleStream = new MemoryStream())
             {
                 using(var writer = new BinaryWriter(capsuleStream))
                 {
-                    var simpleTypeIdentifier = Encoding.UTF8.GetBytes(obj.GetType().GetSimpleTypeIdentifier());
+                    var simpleTypeIdentifier = Encoding.UTF8.GetBytes(t.GetSimpleTypeIdentifier());
 
                     writer.Write((ushort)1);
                     writer.Write((ushort)simpleTypeIdentifier.Length);
@@ -30,7 +30,7 @@ namespace NetLibX.Shared.Transfer
                     
                     // Damit "stream.Position" (bzw "Length") auf Len(Type-String) + 4 gesetzt wird:
                     writer.Flush();
-                    aj.WriteObject(capsuleStream, obj);
+                    serializer.WriteObject(capsuleStream, obj);
                     return capsuleStream.ToArray();
                 }
             }
@@ -49,18 +49,17 @@ namespace NetLibX.Shared.Transfer
                     {
                         var number = reader.ReadUInt16();
                         var length = reader.ReadUInt16();
-                        var simpleTypeIdenfierBytes = reader.ReadBytes(length);
+                        var simpleTypeIdentifierBytes = reader.ReadBytes(length);
 
-                        string simpleTypeIdentifier = Encoding.UTF8.GetString(simpleTypeIdenfierBytes, 0, length);
+                        string simpleTypeIdentifier = Encoding.UTF8.GetString(simpleTypeIdentifierBytes, 0, length);
                         // Only this library's own data contracts are read; a capsule that names any
                         // other type gives null, and no other assembly is loaded for it.
                         Assembly own = typeof(NetWebServiceCapsule).Assembly;
                         Type t = Type.GetType(simpleTypeIdentifier, name => name.Name == own.GetName().Name ? own : null, null);
                         if (t == null || t.Assembly != own || !t.IsDefined(typeof(DataContractAttribute), false))
                             return null;
-                        var aj = new DataContractJsonSerializer(t);
-                        object tr = aj.ReadObject(capsuleStream);
-                        return tr;
+                        var serializer = new DataContractJsonSerializer(t);
+                        return serializer.ReadObject(capsuleStream);
                     }
                 }
             }
