@@ -227,7 +227,7 @@ public class ChunkDownloader
             // Reports progress before each request, so the chunk now being fetched is not counted
             // yet. A zero Size reports complete.
             DownloadInfo.DownloadProgressPercentage = DownloadInfo.Size > 0
-                ? (double)offset / (double)DownloadInfo.Size
+                ? (double)offset / DownloadInfo.Size
                 : 1.0f;
             DownloadInfo.DownloadedBytes = offset;
 

@@ -30,7 +30,7 @@ namespace JALNOTOR.Taltalix
         /// <param name="CID">CampusID</param>
         public T GetJObj<T>(int CID) where T : JClasses
         {
-            return (T)(object)JsonObjects[CID];
+            return (T)JsonObjects[CID];
         }
 
         public void AddJObj(JClasses jclass)
