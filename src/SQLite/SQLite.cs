@@ -8,10 +8,7 @@ namespace SQLite
         None = 0,
         ImplicitPK = 1,
         ImplicitIndex = 2,
-        /// <summary>
-        /// AllImplicit is ImplicitPK | ImplicitIndex, 1 | 2 = 3.
-        /// </summary>
-        AllImplicit = 3,
+        AllImplicit = ImplicitPK | ImplicitIndex,
         AutoIncPK = 4
     }
 
