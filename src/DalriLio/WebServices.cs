@@ -102,10 +102,10 @@ namespace DalriLio
 
         public static void DisposeAsyncSender(object sender)
         {
-            var ash = sender as SoapHttpClientProtocol;
-            if (ash != null)
+            var proxy = sender as SoapHttpClientProtocol;
+            if (proxy != null)
             {
-                ash.Dispose();
+                proxy.Dispose();
             }
         }
 
